@@ -15,6 +15,9 @@ public class pCARTests : IDisposable
 
 	[Fact]
 	public void CarccSwitchesToJoystick () {
+		p.jstck.SetActive (false);
+		p.pp2.SetActive (false);
+		p.pp3.SetActive (false);
 		p.carcc ();
 		Assert.True (p.jstck.activeSelf && p.eagle.activeSelf && p.pp2.activeSelf && p.pp3.activeSelf);
 		Assert.False (p.Controllers.activeSelf || p.rigidbody.useGravity);
